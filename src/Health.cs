@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class Health : MonoBehaviour
+{
+	public float hp;
+	public GameObject impact;
+}
